@@ -30,7 +30,7 @@ public class adsmanager1 : MonoBehaviour
 
         // A duplicate is destroyed before InitializeAds runs, but the rest of Start still executes
         // on it.
-        if ((instance) != null) { DestroyImmediate(gameObject); }
+        if (instance != null) { DestroyImmediate(gameObject); }
         else { DontDestroyOnLoad(gameObject); instance = this; }
 
 
