@@ -32,7 +32,6 @@ namespace Heyzap
 
         public static void Show()
         {
-            if (!available) return;
             available = false;
             Console.WriteLine("Heyzap: rewarded video shown");
         }

@@ -15,7 +15,6 @@ namespace UnityEngine
 
         public static void DestroyImmediate(Object obj)
         {
-            if (obj is GameObject go) foreach (var component in go.components) component.destroyed = true;
             obj.destroyed = true;
         }
 
